@@ -286,5 +286,20 @@ namespace VIDEOEDITLib
         [global::System.Runtime.InteropServices.DispId(-552)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VIDEOEDITLib._DVideoEditEvents_CompleteEventHandler Complete;
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VIDEOEDITLib._DVideoEditEvents_ProcessingEventHandler Processing;
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VIDEOEDITLib._DVideoEditEvents_OnPlayingEventHandler OnPlaying;
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VIDEOEDITLib._DVideoEditEvents_ClickEventHandler Click;
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VIDEOEDITLib._DVideoEditEvents_DblClickEventHandler DblClick;
     }
 }
