@@ -31,10 +31,10 @@ namespace VideoEditStandIn
         private readonly List<Clip> audioTrack = new List<Clip>();
         private readonly Dictionary<int, Size> frames = new Dictionary<int, Size>();
         private readonly List<object[]> overlays = new List<object[]>();
+        private readonly Dictionary<string, object[]> settings = new Dictionary<string, object[]>();
         private List<string> rmProfiles = new List<string>();
         private int lastCookie, lastFrame;
         private double position;
-        private readonly Dictionary<string, object[]> settings = new Dictionary<string, object[]>();
         private bool playing, cancelled;
 
         // Media facts
@@ -182,47 +182,61 @@ namespace VideoEditStandIn
         public bool GetFrame(string strInputFile, double iSecond, string strImageFile, short iOutputFileType)
         {
             MediaFile media = MediaFile.Read(strInputFile);
-            return GetFrameBySize(strInputFile, iSecond, strImageFile, media.Width, media.Height, iOutputFileType);
+            return SaveFrame(media, iSecond, strImageFile, media.Width, media.Height, iOutputFileType);
         }
 
         public bool GetFrameBySize(string strInputFile, double iSecond, string strImageFile, int iWidth, int iHeight, short iOutputFileType)
         {
-            if (!HasFrame(strInputFile, iSecond) || iOutputFileType < 0 || iOutputFileType >= ImageTypes.Length) return false;
-            using (Bitmap blank = new Bitmap(iWidth, iHeight)) blank.Save(strImageFile, ImageTypes[iOutputFileType]);
-            return true;
+            return SaveFrame(MediaFile.Read(strInputFile), iSecond, strImageFile, iWidth, iHeight, iOutputFileType);
         }
 
         public int GetFrame2HBitmap(string strInputFile, double iSecond)
         {
             MediaFile media = MediaFile.Read(strInputFile);
-            return GetFrameBySize2HBitmap(strInputFile, iSecond, media.Width, media.Height);
+            return KeepFrame(media, iSecond, media.Width, media.Height);
         }
 
         public int GetFrameBySize2HBitmap(string strInputFile, double iSecond, int iWidth, int iHeight)
         {
-            if (!HasFrame(strInputFile, iSecond)) return 0;
-            frames[++lastFrame] = new Size(iWidth, iHeight);
-            return lastFrame;
+            return KeepFrame(MediaFile.Read(strInputFile), iSecond, iWidth, iHeight);
         }
 
         public stdole.StdPicture GetFrame2Picture(string strInputFile, double iSecond)
         {
             MediaFile media = MediaFile.Read(strInputFile);
-            return GetFrameBySize2Picture(strInputFile, iSecond, media.Width, media.Height);
+            return Picture(KeepFrame(media, iSecond, media.Width, media.Height), media.Width, media.Height);
         }
 
         public stdole.StdPicture GetFrameBySize2Picture(string strInputFile, double iSecond, int iWidth, int iHeight)
         {
-            int handle = GetFrameBySize2HBitmap(strInputFile, iSecond, iWidth, iHeight);
-            return handle == 0 ? null : new BlankPicture(handle, iWidth, iHeight);
+            return Picture(KeepFrame(MediaFile.Read(strInputFile), iSecond, iWidth, iHeight), iWidth, iHeight);
         }
 
         public void ReleasePictureBox(stdole.StdPicture pic) { frames.Remove(pic.Handle); }
 
-        private static bool HasFrame(string file, double second)
+        private static bool HasFrame(MediaFile media, double second)
         {
-            MediaFile media = MediaFile.Read(file);
             return media.IsAvi && second >= 0 && second <= media.Duration;
+        }
+
+        private static bool SaveFrame(MediaFile media, double second, string imageFile, int width, int height, short type)
+        {
+            if (!HasFrame(media, second) || type < 0 || type >= ImageTypes.Length) return false;
+            using (Bitmap blank = new Bitmap(width, height)) blank.Save(imageFile, ImageTypes[type]);
+            return true;
+        }
+
+        /// <summary>The number of a kept blank frame, counted from 1; 0 for none.</summary>
+        private int KeepFrame(MediaFile media, double second, int width, int height)
+        {
+            if (!HasFrame(media, second)) return 0;
+            frames[++lastFrame] = new Size(width, height);
+            return lastFrame;
+        }
+
+        private static stdole.StdPicture Picture(int handle, int width, int height)
+        {
+            return handle == 0 ? null : new BlankPicture(handle, width, height);
         }
 
         // Overlays
