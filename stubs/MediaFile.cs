@@ -1,5 +1,6 @@
 // Part of the stand-in for the native VideoEdit control: the media facts it reads from RIFF headers
 // (AVI and WAV) and the header-only files it writes. It decodes and encodes no media.
+using System;
 using System.IO;
 using System.Text;
 
@@ -91,10 +92,11 @@ namespace VideoEditStandIn
             }
         }
 
-        /// <summary>A PCM WAV of silence: dataBytes zero bytes in the format given.</summary>
-        public static void WriteWave(string path, short channels, int samplesPerSec, short bitsPerSample, int dataBytes)
+        /// <summary>A PCM WAV of silence, seconds long, in the format given.</summary>
+        public static void WriteWave(string path, short channels, int samplesPerSec, short bitsPerSample, double seconds)
         {
             short blockAlign = (short)(channels * bitsPerSample / 8);
+            int dataBytes = (int)Math.Round(seconds * samplesPerSec) * blockAlign;
             int pad = dataBytes & 1;
             using (BinaryWriter w = new BinaryWriter(File.Create(path)))
             {

@@ -147,9 +147,7 @@ namespace VideoEditStandIn
 
         public bool Save2Wave(string strOutputFile, short iChannels, int iSamplesPerSec, short iBitsPerSample)
         {
-            int blockAlign = iChannels * iBitsPerSample / 8;
-            return Process(total => MediaFile.WriteWave(strOutputFile, iChannels, iSamplesPerSec, iBitsPerSample,
-                (int)Math.Round(total * iSamplesPerSec) * blockAlign));
+            return Process(total => MediaFile.WriteWave(strOutputFile, iChannels, iSamplesPerSec, iBitsPerSample, total));
         }
 
         public bool Save2WMA(string strFileName)
