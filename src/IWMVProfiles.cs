@@ -8,7 +8,7 @@ namespace VIDEOEDITLib {
     /// WMVProfilesClass declares them.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("18C53DDD-1C31-423E-B1A1-DDF06C58D34E")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWMVProfiles {

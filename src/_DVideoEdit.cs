@@ -7,7 +7,7 @@ namespace VIDEOEDITLib {
     /// _DVideoEdit Interface
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("68F9B425-6EA2-4365-A956-83B5A396EBBF")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVideoEdit {

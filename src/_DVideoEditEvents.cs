@@ -3,13 +3,13 @@ namespace VIDEOEDITLib {
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// Type flags 4096 mark this as a dispatch-only source interface. Events arrive through
+    /// FDispatchable marks this as a dispatch-only source interface. Events arrive through
     /// IDispatch::Invoke keyed by each DispId, so the DispIds below must match the component's
     /// event numbering. The method names and order do not matter.
     /// </summary>
     [ComImportAttribute()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("E050DEB5-639A-4730-80BC-A25AE602259D")]
     public interface _DVideoEditEvents {
         

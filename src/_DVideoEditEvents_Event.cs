@@ -7,7 +7,7 @@ namespace VIDEOEDITLib {
     /// _DVideoEditEvents_EventProvider, which advises the control's connection point.
     /// </summary>
     [ComEventInterfaceAttribute(typeof(_DVideoEditEvents), typeof(_DVideoEditEvents_EventProvider))]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public interface _DVideoEditEvents_Event {
         
